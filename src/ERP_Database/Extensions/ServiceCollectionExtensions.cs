@@ -1,0 +1,55 @@
+using ERP_Database.ERP.Auth;
+using ERP_Database.ERP.Platform;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+using System.Text;
+
+namespace ERP_Database.Extensions
+{
+    /// <summary>
+    /// Holds the final connection strings after credentials are appended.
+    /// </summary>
+    public class ConnectionStringInfo
+    {
+        public string AuthDBConnection { get; set; }
+        public string PlatformDBConnection { get; set; }
+    }
+
+    public static class ServiceCollectionExtensions
+    {
+        public static IServiceCollection AddDBDI(this IServiceCollection Services, IConfiguration Configuration)
+        {
+            // DataBaseInfo must be Base64 text of a colon-separated pair; invalid Base64 throws at
+            // startup.
+            string dataBaseToolKey = Configuration.GetConnectionString("DataBaseInfo") ?? string.Empty;
+            string AuthDBConnection = Configuration.GetConnectionString("ERP.AuthDB") ?? string.Empty;
+            string PlatformDBConnection = Configuration.GetConnectionString("ERP.PlatformDB") ?? string.Empty;
+
+            var key = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(dataBaseToolKey));
+            // The first part is the user and the last part is the password, so a password
+            // containing a colon is cut short.
+            var index = key.Split(":");
+            
+            // Each configured connection string must end with a semicolon, since the credentials
+            // are appended directly after it.
+            ConnectionStringInfo connectionStringInfo = new()
+            {
+                AuthDBConnection = $"{AuthDBConnection}User Id={index[0]};Password={index[index.Length-1]};",
+                PlatformDBConnection = $"{PlatformDBConnection}User Id={index[0]};Password={index[index.Length - 1]};",
+            };
+
+            // 使用 EF_Core 的套件: 進行 DBContext 的使用
+            Services.AddDbContext<ERPAuthContext>(options => options.UseSqlServer(connectionStringInfo.AuthDBConnection), ServiceLifetime.Scoped);
+            // Both contexts are scoped, so each request gets its own instance, as the
+            // authorization filter relies on.
+            Services.AddDbContext<ERPPlatformContext>(options => options.UseSqlServer(connectionStringInfo.PlatformDBConnection), ServiceLifetime.Scoped);
+
+            // 最後設定 URSA_EntityFramework 套件為每一次使用
+            Services.AddScoped(typeof(URSA_EntityFramework.Interfaces.IDBRepository<,,>), typeof(URSA_EntityFramework.Repository.DBSRepository<,,>));
+
+            // Returns the same collection so registrations can be chained.
+            return Services;
+        }
+    }
+}

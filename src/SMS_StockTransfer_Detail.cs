@@ -1,0 +1,79 @@
+namespace ERP_Database.ERP.Platform
+{
+    public class SMS_StockTransfer_Detail
+    {
+        #region 欄位定義  
+        /// <summary>
+        /// Transfer line. The F-prefixed warehouse and location are paired against the plain WHCode
+        /// and LocCode.
+        /// </summary>
+        public string CompNo { get; set; }
+
+        public int DocId { get; set; }
+
+        public int LineId { get; set; }
+
+        public string ItemNo { get; set; }
+
+        public string ItemName { get; set; }
+
+        public decimal Qty { get; set; }
+
+        public decimal Price { get; set; }
+
+        public decimal Amt { get; set; }
+
+        /// <summary>
+        /// Swapping FWHCode with WHCode, or FLocCode with LocCode, reverses the direction of the
+        /// move.
+        /// </summary>
+        public string FWHCode { get; set; }
+
+        public string FLocCode { get; set; }
+
+        public string WHCode { get; set; }
+
+        public string LocCode { get; set; }
+
+        public decimal? BaseWeight { get; set; }
+
+        public decimal? TotalWeight { get; set; }
+
+        /// <summary>
+        /// The non-nullable conversion factors default to zero.
+        /// </summary>
+        public decimal NumInUnit { get; set; }
+
+        public decimal NumInPackUnit { get; set; }
+
+        public decimal? PackQty { get; set; }
+
+        public decimal? BaseQty { get; set; }
+
+        public string Unit { get; set; }
+
+        public string BaseUnit { get; set; }
+
+        public string WeightUnit { get; set; }
+
+        public string PackUnit { get; set; }
+
+        public string AcctCode { get; set; }
+
+        public string ItemBatch { get; set; }
+
+        public string ItemSeq { get; set; }
+
+        public string Notes { get; set; }
+
+        public string CreateUser { get; set; }
+
+        public DateTime? CreateDate { get; set; }
+
+        public string ModifyUser { get; set; }
+
+        public DateTime? ModifyDate { get; set; }
+
+        #endregion
+    }
+}

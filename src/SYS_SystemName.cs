@@ -1,0 +1,27 @@
+namespace ERP_Database.ERP.Platform
+{
+    public class SYS_SystemName
+    {
+        #region 欄位定義  
+        /// <summary>
+        /// Localised system name, keyed by SystemCode and CultureCode.
+        /// </summary>
+        public string SystemCode { get; set; }
+
+        public string CultureCode { get; set; }
+
+        public string SystemName { get; set; }
+
+        public string Remark { get; set; }
+
+        public string CreateUser { get; set; }
+
+        public DateTime? CreateDate { get; set; }
+
+        public string ModifyUser { get; set; }
+
+        public DateTime? ModifyDate { get; set; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,59 @@
+namespace ERP_Database.ERP.Platform;
+
+
+/// <summary>
+/// Read-only customer view with the same shape as the supplier view, so mapping code can treat both
+/// alike.
+/// </summary>
+public class V_ARS_Customer
+{
+    public string CompNo { get; set; }
+    /// <summary>
+    /// 客戶編號
+    /// </summary>
+    public string BPNo { get; set; }
+    /// <summary>
+    /// 客戶名稱
+    /// </summary>
+    public string? BPName { get; set; }
+    /// <summary>
+    /// 幣別代號
+    /// </summary>
+    public string? CurrCode { get; set; }
+    /// <summary>
+    /// 請款類型
+    /// </summary>
+    public string? BillType { get; set; }
+    /// <summary>
+    /// 請款結帳日
+    /// </summary>
+    public short? BillCloseDay { get; set; }
+    /// <summary>
+    /// 付款條件
+    /// </summary>
+    public string TermsCode { get; set; }
+    /// <summary>
+    /// 扣稅類別
+    /// </summary>
+    public string VatCode { get; set; }
+    /// <summary>
+    /// 稅別
+    /// </summary>
+    public string VatType { get; set; }
+    /// <summary>
+    /// 發票類別
+    /// </summary>
+    public string InvoType { get; set; }
+    /// <summary>
+    /// 發票格式
+    /// </summary>
+    public string InvoFormat { get; set; }
+    /// <summary>
+    /// 課稅類別
+    /// </summary>
+    public string InvoTaxType { get; set; }
+    /// <summary>
+    /// Count is nullable, so readers must handle null.
+    /// </summary>
+    public int? Count { get; set; }
+}
