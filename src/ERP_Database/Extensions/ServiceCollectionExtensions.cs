@@ -27,9 +27,9 @@ namespace ERP_Database.Extensions
             string PlatformDBConnection = Configuration.GetConnectionString("ERP.PlatformDB") ?? string.Empty;
 
             var key = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(dataBaseToolKey));
-            // The first part is the user and the last part is the password, so a password
-            // containing a colon is cut short.
-            var index = key.Split(":");
+            // The part before the first colon is the user and the rest is the password, so a
+            // password may itself contain a colon.
+            var index = key.Split(":", 2);
             
             // Each configured connection string must end with a semicolon, since the credentials
             // are appended directly after it.
