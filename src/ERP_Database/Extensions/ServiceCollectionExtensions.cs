@@ -1,5 +1,7 @@
 using ERP_Database.ERP.Auth;
 using ERP_Database.ERP.Platform;
+using ERP_Database.Interfaces;
+using ERP_Database.Services;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
@@ -44,6 +46,8 @@ namespace ERP_Database.Extensions
             // Both contexts are scoped, so each request gets its own instance, as the
             // authorization filter relies on.
             Services.AddDbContext<ERPPlatformContext>(options => options.UseSqlServer(connectionStringInfo.PlatformDBConnection), ServiceLifetime.Scoped);
+            // The permission lookup that JWTAuthAttribute calls reads the Platform context.
+            Services.AddScoped<IPermissionService, PermissionService>();
 
             // 最後設定 URSA_EntityFramework 套件為每一次使用
             Services.AddScoped(typeof(URSA_EntityFramework.Interfaces.IDBRepository<,,>), typeof(URSA_EntityFramework.Repository.DBSRepository<,,>));

@@ -186,7 +186,7 @@ namespace ERP_Database.Models
         /// Splits at the first colon, so "A:B:C" gives ("A", "B:C"); a missing colon or an empty
         /// side yields (null, null).
         /// </summary>
-        private static (string Function, string Action) ParsePermissionKey(string key)
+        internal static (string Function, string Action) ParsePermissionKey(string key)
         {
             int idx = key.IndexOf(':');
             if (idx <= 0 || idx == key.Length - 1)
