@@ -17,7 +17,7 @@ namespace ERP_Database.Tests;
 
 /// <summary>
 /// The example back end as it starts, on test databases of the local PostgreSQL; the parameterless
-/// form makes both databases anew.
+/// form empties both databases.
 /// </summary>
 public class ExampleApp : WebApplicationFactory<Program>
 {
@@ -28,7 +28,8 @@ public class ExampleApp : WebApplicationFactory<Program>
         using var scope = Services.CreateScope();
         foreach (DbContext db in new DbContext[] { scope.ServiceProvider.GetRequiredService<ERPAuthContext>(), scope.ServiceProvider.GetRequiredService<ERPPlatformContext>() })
         {
-            db.Database.EnsureDeleted();
+            // The tables are dropped rather than the database, which an autovacuum worker may hold.
+            db.Database.ExecuteSqlRaw("DROP SCHEMA public CASCADE; CREATE SCHEMA public;");
             db.Database.EnsureCreated();
         }
     }
