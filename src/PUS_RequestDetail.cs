@@ -68,10 +68,10 @@ namespace ERP_Database.ERP.Platform
         [Required]
         public string Unit { get; set; }
         //轉換率
-        [Column(TypeName = "Decimal(18)")]
+        [Column(TypeName = "Decimal(18, 4)")]
         public decimal? NumInUnit { get; set; }
         //庫存數量
-        [Column(TypeName = "Decimal(18)")]
+        [Column(TypeName = "Decimal(18, 4)")]
         public decimal? StockQty { get; set; }
         //庫存單位
         [StringLength(10)]
@@ -124,9 +124,9 @@ namespace ERP_Database.ERP.Platform
         public DateTime? ETA { get; set; }
 
         /// <summary>
-        /// Navigation to the owning request header, sharing CompNo and DocId. Qty, NumInUnit,
-        /// StockQty and OrderQty are Decimal(18), so no fractional part is kept. An entry of 2.5
-        /// cannot be stored as 2.5 in these columns.
+        /// Navigation to the owning request header, sharing CompNo and DocId. Qty and OrderQty are
+        /// Decimal(18), so no fractional part is kept. An entry of 2.5 cannot be stored as 2.5 in
+        /// these columns. NumInUnit and StockQty keep four fractional digits.
         /// </summary>
         public virtual PUS_Request PUS_Request { get; set; }
     }

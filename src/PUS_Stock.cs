@@ -27,16 +27,16 @@ namespace ERP_Database.ERP.Platform
         public string DocNo { get; set; }
         //來源單號
         [StringLength(20)]
-        public string SDocNo { get; set; }
+        public string? SDocNo { get; set; }
         //來源單號識別碼
         public int? SDocId { get; set; }
         //來源單別
         [StringLength(10)]
-        public string SDocType { get; set; }
+        public string? SDocType { get; set; }
 
         //訂單單號
         [StringLength(20)]
-        public string OrderDocNo { get; set; }
+        public string? OrderDocNo { get; set; }
         //訂單單號識別碼
         public int? OrderDocId { get; set; }
         //單別
@@ -56,7 +56,7 @@ namespace ERP_Database.ERP.Platform
         public DateTime DocDate { get; set; }
         //參考號碼
         [StringLength(50)]
-        public string RefNo { get; set; }
+        public string? RefNo { get; set; }
         //員工編號
         [Required]
         public short? SlpId { get; set; }
@@ -86,16 +86,16 @@ namespace ERP_Database.ERP.Platform
         public string PayBPName { get; set; }
         //連絡人
         [StringLength(20)]
-        public string Contacter { get; set; }
+        public string? Contacter { get; set; }
         //連絡電話
         [StringLength(20)]
-        public string Tel { get; set; }
+        public string? Tel { get; set; }
         //連絡傳真
         [StringLength(20)]
-        public string Fax { get; set; }
+        public string? Fax { get; set; }
         //連絡Email
         [StringLength(50)]
-        public string Email { get; set; }
+        public string? Email { get; set; }
         //樣品
         [DefaultValue(false)]
         public bool? IsModel { get; set; }
@@ -103,16 +103,16 @@ namespace ERP_Database.ERP.Platform
         public int? ItemId { get; set; }
         //商品編碼
         [StringLength(25)]
-        public string ItemNo { get; set; }
+        public string? ItemNo { get; set; }
         //款號
         [StringLength(50)]
-        public string StructCode { get; set; }
+        public string? StructCode { get; set; }
         //分業務
         [DefaultValue(false)]
         public bool? IsShare { get; set; }
         //倉別代號
         [StringLength(50)]
-        public string WHCode { get; set; }
+        public string? WHCode { get; set; }
         //專案編號
         [StringLength(200)]
         [Required]
@@ -126,7 +126,7 @@ namespace ERP_Database.ERP.Platform
         [Required]
         public string MainCurr { get; set; }
         //匯率
-        [Column(TypeName = "Decimal(10)")]
+        [Column(TypeName = "Decimal(10, 5)")]
         [Required]
         public decimal DocRate { get; set; }
         //營業稅稅別
@@ -134,7 +134,7 @@ namespace ERP_Database.ERP.Platform
         [Required]
         public string VatCode { get; set; }
         //營業稅稅
-        [Column(TypeName = "Decimal(5)")]
+        [Column(TypeName = "Decimal(5, 3)")]
         [Required]
         public decimal TaxRate { get; set; }
         //營業稅類
@@ -146,27 +146,27 @@ namespace ERP_Database.ERP.Platform
         [Required]
         public string TermsCode { get; set; }
         //單身金額小計
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal Amt { get; set; }
         //單身金額小計本幣
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal AmtMC { get; set; }
         //單身稅額小計
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal TaxAmt { get; set; }
         //單身稅額小計本幣
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal TaxAmtMC { get; set; }
         //單身總金額小計
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal TotalAmt { get; set; }
         //單身總金額小計本幣
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal TotalAmtMC { get; set; }
         //單據狀態
@@ -175,7 +175,7 @@ namespace ERP_Database.ERP.Platform
         public string DocStatus { get; set; }
         //送貨地址
         [StringLength(50)]
-        public string ShipAddr { get; set; }
+        public string? ShipAddr { get; set; }
         //送貨地區代碼
         public short? ShpId { get; set; }
         //需檢驗
@@ -187,7 +187,7 @@ namespace ERP_Database.ERP.Platform
 
         //帳款類型
         [StringLength(10)]
-        public string BillType { get; set; }
+        public string? BillType { get; set; }
         //帳款日期
         [DataType(DataType.DateTime)]
         public DateTime? BillDate { get; set; }
@@ -196,39 +196,38 @@ namespace ERP_Database.ERP.Platform
         public DateTime? PayDueDate { get; set; }
         //帳款單號
         [StringLength(20)]
-        public string BillDocNo { get; set; }
+        public string? BillDocNo { get; set; }
         //帳款單號識別碼
         public int? BillDocId { get; set; }
         //核准人
         [StringLength(20)]
-        public string ApprovedUser { get; set; }
+        public string? ApprovedUser { get; set; }
         //核准日期
         public DateTime? ApprovedDate { get; set; }
         //作廢人
         [StringLength(20)]
-        public string InvalidUser { get; set; }
+        public string? InvalidUser { get; set; }
         //作廢日期
         public DateTime? InvalidDate { get; set; }
         //備註
         [StringLength(1000)]
-        public string Notes { get; set; }
+        public string? Notes { get; set; }
         //建檔人
         [StringLength(20)]
-        public string CreateUser { get; set; }
+        public string? CreateUser { get; set; }
         //建檔日期
         public DateTime? CreateDate { get; set; }
         //異動人
         [StringLength(20)]
-        public string ModifyUser { get; set; }
+        public string? ModifyUser { get; set; }
         //異動日期
         public DateTime? ModifyDate { get; set; }
 
         /// <summary>
         /// Receipt lines of this goods receipt. The list starts empty but the property is nullable.
         /// Amt, TaxAmt and TotalAmt hold the summed line values, and the MC variants hold the same
-        /// figures in MainCurr. DocRate uses Decimal(10) and TaxRate uses Decimal(5), both with no
-        /// fractional digits. A rate such as 0.05 or 31.5 therefore cannot be stored with its
-        /// fraction.
+        /// figures in MainCurr. DocRate keeps five fractional digits and TaxRate three, so a rate such
+        /// as 0.05 or 31.5 is stored with its fraction.
         /// </summary>
         public virtual ICollection<PUS_StockDetail>? PUS_StockDetail { get; set; } = new List<PUS_StockDetail>();
     }

@@ -23,12 +23,12 @@ namespace ERP_Database.ERP.Platform
         public string DocNo { get; set; }
         //來源單號
         [StringLength(20)]
-        public string SDocNo { get; set; }
+        public string? SDocNo { get; set; }
         //來源單號識別碼
         public int? SDocId { get; set; }
         //來源單別
         [StringLength(10)]
-        public string SDocType { get; set; }
+        public string? SDocType { get; set; }
         //單別
         [StringLength(10)]
         [Required]
@@ -62,27 +62,27 @@ namespace ERP_Database.ERP.Platform
         public DateTime? ConfirmDate { get; set; }
         //參考號碼
         [StringLength(50)]
-        public string RefNo { get; set; }
+        public string? RefNo { get; set; }
         /// <summary>
         /// Extra reference number, 50 characters like RefNo, optional.
         /// </summary>
         [StringLength(50)]
-        public string RefNo1 { get; set; }
+        public string? RefNo1 { get; set; }
         /// <summary>
         /// Extra reference number, 50 characters, optional.
         /// </summary>
         [StringLength(50)]
-        public string RefNo2 { get; set; }
+        public string? RefNo2 { get; set; }
         /// <summary>
         /// Extra reference number, 50 characters, optional.
         /// </summary>
         [StringLength(50)]
-        public string RefNo3 { get; set; }
+        public string? RefNo3 { get; set; }
         /// <summary>
         /// Extra reference number, 50 characters, optional.
         /// </summary>
         [StringLength(50)]
-        public string RefNo4 { get; set; }
+        public string? RefNo4 { get; set; }
         //廠別代號
         [StringLength(10)]
         [Required]
@@ -109,16 +109,16 @@ namespace ERP_Database.ERP.Platform
         public string PayBPName { get; set; }
         //連絡人
         [StringLength(20)]
-        public string Contacter { get; set; }
+        public string? Contacter { get; set; }
         //連絡電話
         [StringLength(20)]
-        public string Tel { get; set; }
+        public string? Tel { get; set; }
         //連絡傳真
         [StringLength(20)]
-        public string Fax { get; set; }
+        public string? Fax { get; set; }
         //連絡Email
         [StringLength(50)]
-        public string Email { get; set; }
+        public string? Email { get; set; }
         //員工編號
         [Required]
         public short? SlpId { get; set; }
@@ -129,7 +129,6 @@ namespace ERP_Database.ERP.Platform
         public DateTime? PriceConfirmDate { get; set; }
         //價格人員
         [StringLength(20)]
-        [Required]
         public string? PriceConfirmUser { get; set; }
         //顏色確認
         [Required]
@@ -138,7 +137,6 @@ namespace ERP_Database.ERP.Platform
         public DateTime? ColorConfirmDate { get; set; }
         //顏色人員
         [StringLength(20)]
-        [Required]
         public string? ColorConfirmUser { get; set; }
         //樣品
         [DefaultValue(false)]
@@ -147,13 +145,13 @@ namespace ERP_Database.ERP.Platform
         public int? ItemId { get; set; }
         //商品編碼
         [StringLength(25)]
-        public string ItemNo { get; set; }
+        public string? ItemNo { get; set; }
         //款號
         [StringLength(50)]
-        public string StructCode { get; set; }
+        public string? StructCode { get; set; }
         //品牌
         [StringLength(50)]
-        public string Brand { get; set; }
+        public string? Brand { get; set; }
         //硬度
         [StringLength(50)]
         [Required]
@@ -167,7 +165,7 @@ namespace ERP_Database.ERP.Platform
         public bool? IsShare { get; set; }
         //倉別代號
         [StringLength(50)]
-        public string WHCode { get; set; }
+        public string? WHCode { get; set; }
         //專案編號
         [StringLength(200)]
         [Required]
@@ -181,7 +179,7 @@ namespace ERP_Database.ERP.Platform
         [Required]
         public string MainCurr { get; set; }
         //匯率
-        [Column(TypeName = "Decimal(10)")]
+        [Column(TypeName = "Decimal(10, 5)")]
         [Required]
         public decimal DocRate { get; set; }
         //營業稅稅別
@@ -189,7 +187,7 @@ namespace ERP_Database.ERP.Platform
         [Required]
         public string VatCode { get; set; }
         //營業稅稅
-        [Column(TypeName = "Decimal(5)")]
+        [Column(TypeName = "Decimal(5, 3)")]
         [Required]
         public decimal TaxRate { get; set; }
         //營業稅類
@@ -201,27 +199,27 @@ namespace ERP_Database.ERP.Platform
         [Required]
         public string TermsCode { get; set; }
         //單身金額小計
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal Amt { get; set; }
         //單身金額小計本幣
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal AmtMC { get; set; }
         //單身稅額小計
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal TaxAmt { get; set; }
         //單身稅額小計本幣
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal TaxAmtMC { get; set; }
         //單身總金額小計
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal TotalAmt { get; set; }
         //單身總金額小計本幣
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal TotalAmtMC { get; set; }
         //單據狀態
@@ -230,36 +228,36 @@ namespace ERP_Database.ERP.Platform
         public string DocStatus { get; set; }
         //送貨地址
         [StringLength(50)]
-        public string ShipAddr { get; set; }
+        public string? ShipAddr { get; set; }
         //送貨地區代碼
         public short? ShpId { get; set; }
         //結案原因
         [StringLength(100)]
-        public string CloseReason { get; set; }
+        public string? CloseReason { get; set; }
         //結案人員
         [StringLength(20)]
-        public string CloseUser { get; set; }
+        public string? CloseUser { get; set; }
         //核准人
         [StringLength(20)]
-        public string ApprovedUser { get; set; }
+        public string? ApprovedUser { get; set; }
         //核准日期
         public DateTime? ApprovedDate { get; set; }
         //作廢人
         [StringLength(20)]
-        public string InvalidUser { get; set; }
+        public string? InvalidUser { get; set; }
         //作廢日期
         public DateTime? InvalidDate { get; set; }
         //備註
         [StringLength(1000)]
-        public string Notes { get; set; }
+        public string? Notes { get; set; }
         //建檔人
         [StringLength(20)]
-        public string CreateUser { get; set; }
+        public string? CreateUser { get; set; }
         //建檔日期
         public DateTime? CreateDate { get; set; }
         //異動人
         [StringLength(20)]
-        public string ModifyUser { get; set; }
+        public string? ModifyUser { get; set; }
         //異動日期
         public DateTime? ModifyDate { get; set; }
         //客戶是否確認
@@ -267,11 +265,9 @@ namespace ERP_Database.ERP.Platform
 
         /// <summary>
         /// Detail rows of this order, one row per size, while SAS_OrderLine holds one row per
-        /// colour. Both lists start empty and are nullable. PriceConfirmUser and ColorConfirmUser
-        /// are marked Required even though PriceConfirmDate and ColorConfirmDate are nullable.
-        /// Validation therefore rejects an empty user even before the price or colour has been
-        /// confirmed. DocRate is Decimal(10) and TaxRate is Decimal(5), so neither keeps fractional
-        /// digits.
+        /// colour. Both lists start empty and are nullable. PriceConfirmUser and ColorConfirmUser,
+        /// like PriceConfirmDate and ColorConfirmDate, stay empty until the price or colour has been
+        /// confirmed. DocRate keeps five fractional digits and TaxRate three.
         /// </summary>
         public virtual ICollection<SAS_OrderDetail>? SAS_OrderDetail { get; set; } = new List<SAS_OrderDetail>();
         //訂單顏色別表

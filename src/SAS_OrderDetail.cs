@@ -80,8 +80,7 @@ namespace ERP_Database.ERP.Platform
         public DateTime? ColorConfirmDate { get; set; }
         //顏色人員
         [StringLength(20)]
-        [Required]
-        public string ColorConfirmUser { get; set; }
+        public string? ColorConfirmUser { get; set; }
         //尺寸量
         [StringLength(50)]
         [Required]
@@ -114,17 +113,17 @@ namespace ERP_Database.ERP.Platform
         [Required]
         public string Unit { get; set; }
         //轉換率
-        [Column(TypeName = "Decimal(18)")]
+        [Column(TypeName = "Decimal(18, 4)")]
         public decimal NumInUnit { get; set; }
         //數量
-        [Column(TypeName = "Decimal(18)")]
+        [Column(TypeName = "Decimal(18, 4)")]
         public decimal? StockQty { get; set; }
         //庫存單位
         [StringLength(10)]
         [Required]
         public string StockUnit { get; set; }
         //定價
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal FixedPrice { get; set; }
         //折扣比率
@@ -132,15 +131,15 @@ namespace ERP_Database.ERP.Platform
         [Required]
         public decimal DiscountRate { get; set; }
         //折扣金額
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal DiscountAmt { get; set; }
         //單價
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal Price { get; set; }
         //匯率
-        [Column(TypeName = "Decimal(10)")]
+        [Column(TypeName = "Decimal(10, 5)")]
         [Required]
         public decimal DocRate { get; set; }
         //營業稅稅別
@@ -148,31 +147,31 @@ namespace ERP_Database.ERP.Platform
         [Required]
         public string VatCode { get; set; }
         //營業稅稅率
-        [Column(TypeName = "Decimal(5)")]
+        [Column(TypeName = "Decimal(5, 3)")]
         [Required]
         public decimal TaxRate { get; set; }
         //金額
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal Amt { get; set; }
         //金額本幣
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal AmtMC { get; set; }
         //稅額
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal TaxAmt { get; set; }
         //稅額本幣
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal TaxAmtMC { get; set; }
         //總金額
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal TotalAmt { get; set; }
         //總金額本幣
-        [Column(TypeName = "Decimal(22)")]
+        [Column(TypeName = "Decimal(22, 4)")]
         [Required]
         public decimal TotalAmtMC { get; set; }
         //預計出貨日
@@ -183,14 +182,14 @@ namespace ERP_Database.ERP.Platform
         public string WHCode { get; set; }
         //來源單號
         [StringLength(20)]
-        public string SDocNo { get; set; }
+        public string? SDocNo { get; set; }
         //來源單號識別碼
         public int? SDocId { get; set; }
         //來源項次識別碼
         public int? SDetailId { get; set; }
         //來源單別
         [StringLength(10)]
-        public string SDocType { get; set; }
+        public string? SDocType { get; set; }
         //已訂數量
         [Column(TypeName = "Decimal(18)")]
         public decimal? SQty { get; set; }
@@ -219,15 +218,15 @@ namespace ERP_Database.ERP.Platform
         public string? AcctCode { get; set; }
         //備註
         [StringLength(1000)]
-        public string Notes { get; set; }
+        public string? Notes { get; set; }
         //建檔人
         [StringLength(20)]
-        public string CreateUser { get; set; }
+        public string? CreateUser { get; set; }
         //建檔日期
         public DateTime? CreateDate { get; set; }
         //異動人
         [StringLength(20)]
-        public string ModifyUser { get; set; }
+        public string? ModifyUser { get; set; }
         //異動日期
         public DateTime? ModifyDate { get; set; }
         //客戶顏色別名

@@ -76,15 +76,15 @@ namespace ERP_Database.ERP.Platform
 
         //備註
         [StringLength(1000)]
-        public string Notes { get; set; }
+        public string? Notes { get; set; }
         //建檔人
         [StringLength(20)]
-        public string CreateUser { get; set; }
+        public string? CreateUser { get; set; }
         //建檔日期
         public DateTime? CreateDate { get; set; }
         //異動人
         [StringLength(20)]
-        public string ModifyUser { get; set; }
+        public string? ModifyUser { get; set; }
         //異動日期
         public DateTime? ModifyDate { get; set; }
 

@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using ERP_Database.ERP.Platform;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata;
@@ -92,5 +93,74 @@ public class ModelTests(ExampleApp app) : IClassFixture<ExampleApp>
 
         Assert.Equal([5m, 7m], order.PUS_OrderDetail!.OrderBy(d => d.DetailId).Select(d => d.Qty));
         Assert.Equal(["M:3", "S:2"], order.PUS_OrderDetail!.Single(d => d.DetailId == 1).PUS_OrderDetailSize!.Select(s => $"{s.SizeCode}:{s.Qty}").Order());
+    }
+
+    [Fact]
+    public async Task Receipts_requests_and_orders_keep_fractional_rates_prices_amounts_and_unit_conversions_and_the_produce_flag()
+    {
+        var fractions = new Dictionary<string, decimal>
+        {
+            ["DocRate"] = 31.12345m, ["TaxRate"] = 0.05m, ["NumInUnit"] = 2.5m, ["StockQty"] = 7.5m,
+            ["FixedPrice"] = 12.5m, ["DiscountAmt"] = 2.45m, ["Price"] = 10.05m, ["Amt"] = 30.15m, ["AmtMC"] = 938.3720m,
+            ["TaxAmt"] = 1.51m, ["TaxAmtMC"] = 46.9972m, ["TotalAmt"] = 31.66m, ["TotalAmtMC"] = 985.3692m,
+        };
+        object[] rows =
+        [
+            new PUS_Stock { CompNo = "M2", DocId = 1 }, new PUS_StockDetail { CompNo = "M2", DocId = 1, DetailId = 1 },
+            new PUS_Request { CompNo = "M2", DocId = 1 }, new PUS_RequestDetail { CompNo = "M2", DocId = 1, DetailId = 1 },
+            new SAS_Order { CompNo = "M2", DocId = 1 }, new SAS_OrderLine { CompNo = "M2", DocId = 1, LineId = 1, IsProduce = true },
+            new SAS_OrderDetail { CompNo = "M2", DocId = 1, DetailId = 1, LineId = 1, IsProduce = true },
+        ];
+        foreach (object row in rows)
+            foreach (var (name, value) in fractions)
+                row.GetType().GetProperty(name)?.SetValue(row, value);
+        await app.AddAsync(rows.Select(row => WithRequired(ExampleApp.Filled(row))).ToArray());
+
+        using var scope = app.Services.CreateScope();
+        var platform = Platform(scope);
+        foreach (object row in rows)
+        {
+            object[] key = platform.Model.FindEntityType(row.GetType())!.FindPrimaryKey()!.Properties.Select(p => p.PropertyInfo!.GetValue(row)!).ToArray();
+            object stored = (await platform.FindAsync(row.GetType(), key))!;
+            foreach (var (name, value) in fractions.Where(f => row.GetType().GetProperty(f.Key) != null))
+                Assert.Equal((row.GetType().Name, name, value), (row.GetType().Name, name, (decimal)row.GetType().GetProperty(name)!.GetValue(stored)!));
+            if (row.GetType().GetProperty("IsProduce") is { } isProduce) Assert.Equal(true, isProduce.GetValue(stored));
+        }
+    }
+
+    [Fact]
+    public async Task A_new_receipt_and_order_validate_and_save_with_their_optional_and_not_yet_confirmed_fields_empty()
+    {
+        var order = new SAS_Order { CompNo = "M4", DocId = 1, IsPriceConfirm = false, IsColorConfirm = false };
+        object[] rows =
+        [
+            new PUS_Stock { CompNo = "M4", DocId = 1 }, new PUS_StockDetail { CompNo = "M4", DocId = 1, DetailId = 1 },
+            order, new SAS_OrderLine { CompNo = "M4", DocId = 1, LineId = 1 }, new SAS_OrderDetail { CompNo = "M4", DocId = 1, DetailId = 1, LineId = 1 },
+            new SAS_OrderDetailSize { CompNo = "M4", DocId = 1, DetailId = 1, SizeCode = "S" },
+        ];
+        // Only what is marked Required is filled; the optional fields stay null, and so do the confirm users.
+        foreach (object row in rows) WithRequired(row);
+        order.PriceConfirmUser = order.ColorConfirmUser = ((SAS_OrderLine)rows[3]).ColorConfirmUser = ((SAS_OrderDetail)rows[4]).ColorConfirmUser = null;
+
+        var errors = new List<ValidationResult>();
+        Validator.TryValidateObject(order, new(order), errors, validateAllProperties: true);
+        Assert.Empty(errors.SelectMany(e => e.MemberNames));
+
+        await app.AddAsync(rows);
+        using var scope = app.Services.CreateScope();
+        SAS_Order stored = await Platform(scope).SAS_Order.Include(o => o.SAS_OrderDetail).SingleAsync(o => o.CompNo == "M4");
+        Assert.Null(stored.PriceConfirmUser);
+        Assert.Null(stored.ApprovedUser);
+        Assert.Null(stored.SAS_OrderDetail!.Single().ColorConfirmUser);
+    }
+
+    /// <summary>
+    /// Fills each property marked Required that is still null: a string with "x", a nullable value with its default.
+    /// </summary>
+    private static object WithRequired(object row)
+    {
+        foreach (var property in row.GetType().GetProperties().Where(p => p.IsDefined(typeof(RequiredAttribute), false) && p.GetValue(row) == null))
+            property.SetValue(row, property.PropertyType == typeof(string) ? "x" : Activator.CreateInstance(Nullable.GetUnderlyingType(property.PropertyType)!));
+        return row;
     }
 }
