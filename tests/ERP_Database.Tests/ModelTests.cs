@@ -120,11 +120,11 @@ public class ModelTests(ExampleApp app) : IClassFixture<ExampleApp>
         var platform = Platform(scope);
         foreach (object row in rows)
         {
-            object[] key = platform.Model.FindEntityType(row.GetType())!.FindPrimaryKey()!.Properties.Select(p => p.PropertyInfo!.GetValue(row)!).ToArray();
-            object stored = (await platform.FindAsync(row.GetType(), key))!;
-            foreach (var (name, value) in fractions.Where(f => row.GetType().GetProperty(f.Key) != null))
-                Assert.Equal((row.GetType().Name, name, value), (row.GetType().Name, name, (decimal)row.GetType().GetProperty(name)!.GetValue(stored)!));
-            if (row.GetType().GetProperty("IsProduce") is { } isProduce) Assert.Equal(true, isProduce.GetValue(stored));
+            await platform.Entry(row).ReloadAsync();
+            Type type = row.GetType();
+            foreach (var (name, value) in fractions.Where(f => type.GetProperty(f.Key) != null))
+                Assert.Equal((type.Name, name, value), (type.Name, name, (decimal)type.GetProperty(name)!.GetValue(row)!));
+            if (type.GetProperty("IsProduce") is { } isProduce) Assert.Equal(true, isProduce.GetValue(row));
         }
     }
 
