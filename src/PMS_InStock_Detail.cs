@@ -1,0 +1,44 @@
+namespace ERP_Database.ERP.Platform;
+
+public class PMS_InStock_Detail
+{
+    public string? CompNo { get; set; }
+    public int DocId { get; set; }
+    public int LineId { get; set; }
+    public string ItemNo { get; set; }
+    public string ItemName { get; set; }
+    public decimal Qty { get; set; }
+    public decimal Price { get; set; }
+    public decimal Amt { get; set; }
+    public string DocStatus { get; set; }
+    public string? WHCode { get; set; }
+    public string? LocCode { get; set; }
+    public decimal? BaseWeight { get; set; }
+    public decimal? TotalWeight { get; set; }
+    public decimal NumInUnit { get; set; }
+    public decimal NumInPackUnit { get; set; }
+    public decimal? PackQty { get; set; }
+    public decimal? BaseQty { get; set; }
+    public string? Unit { get; set; }
+    public string? BaseUnit { get; set; }
+    public string? WeightUnit { get; set; }
+    public string? PackUnit { get; set; }
+    public string? AcctCode { get; set; }
+    public string? ItemBatch { get; set; }
+    public string? ItemSeq { get; set; }
+    public string? BaseDocNo { get; set; }
+    public int? BaseDocId { get; set; }
+    /// <summary>
+    /// This detail class has no BaseOpSeq, unlike the back-out, back and out stock detail classes.
+    /// Code that copies lines between these types cannot carry that value into this one.
+    /// </summary>
+    public int? BaseLineId { get; set; }
+    public string? BaseNo { get; set; }
+    public int? SubId { get; set; }
+    public string? LotId { get; set; }
+    public string? Notes { get; set; }
+    public string? CreateUser { get; set; }
+    public DateTime? CreateDate { get; set; }
+    public string? ModifyUser { get; set; }
+    public DateTime? ModifyDate { get; set; }
+}
