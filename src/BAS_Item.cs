@@ -6,7 +6,6 @@ namespace ERP_Database.ERP.Platform;
 /// </summary>
 public class BAS_Item
 {
-    // ===== BAS_Item =====
     public string CompNo { get; set; }
     /// <summary>
     /// ItemId is the numeric key the colour, size and stock rows point to, while ItemNo is the text

@@ -1,6 +1,5 @@
 namespace ERP_Database.ERP.Platform;
 
-// ===== BAS_ItemColor =====
 public class BAS_ItemColor
 {
     /// <summary>

@@ -1,6 +1,5 @@
 namespace ERP_Database.ERP.Platform;
 
-// ===== BAS_ItemGroup =====
 public class BAS_ItemGroup
 {
     /// <summary>

@@ -1,6 +1,5 @@
 namespace ERP_Database.ERP.Platform;
 
-// ===== BAS_ItemSize =====
 public class BAS_ItemSize
 {
     /// <summary>

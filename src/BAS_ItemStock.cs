@@ -1,5 +1,5 @@
 namespace ERP_Database.ERP.Platform;
-// ===== BAS_ItemStock =====
+
 public class BAS_ItemStock
 {
     /// <summary>

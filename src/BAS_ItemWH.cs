@@ -1,6 +1,5 @@
 namespace ERP_Database.ERP.Platform;
 
-// ===== BAS_ItemWH =====
 public class BAS_ItemWH
 {
     /// <summary>

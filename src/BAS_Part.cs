@@ -1,6 +1,5 @@
 namespace ERP_Database.ERP.Platform;
 
-// ===== BAS_Part =====
 public class BAS_Part
 {
     /// <summary>

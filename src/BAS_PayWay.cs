@@ -1,6 +1,5 @@
 namespace ERP_Database.ERP.Platform;
 
-// ===== BAS_PayWay =====
 public class BAS_PayWay
 {
     /// <summary>

@@ -1,6 +1,5 @@
 namespace ERP_Database.ERP.Platform;
 
-// ===== BAS_Plant =====
 public class BAS_Plant
 {
     /// <summary>

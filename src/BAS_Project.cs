@@ -1,6 +1,5 @@
 namespace ERP_Database.ERP.Platform;
 
-// ===== BAS_Project =====
 public class BAS_Project
 {
     /// <summary>

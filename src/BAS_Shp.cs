@@ -1,6 +1,5 @@
 namespace ERP_Database.ERP.Platform;
 
-// ===== BAS_Shp =====
 public class BAS_Shp
 {
     /// <summary>

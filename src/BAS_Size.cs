@@ -1,6 +1,5 @@
 namespace ERP_Database.ERP.Platform;
 
-// ===== BAS_Size =====
 public class BAS_Size
 {
     /// <summary>

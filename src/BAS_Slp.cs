@@ -5,7 +5,6 @@ namespace ERP_Database.ERP.Platform;
 /// </summary>
 public class BAS_Slp
 {
-    // ===== BAS_Slp =====
     public string CompNo { get; set; }
     public short SlpId { get; set; }
     public string? SlpName { get; set; }

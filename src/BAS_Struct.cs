@@ -1,6 +1,5 @@
 namespace ERP_Database.ERP.Platform;
 
-// ===== BAS_Struct =====
 public class BAS_Struct
 {
     /// <summary>

@@ -1,6 +1,5 @@
 namespace ERP_Database.ERP.Platform;
 
-// ===== BAS_Terms =====
 public class BAS_Terms
 {
     /// <summary>

@@ -1,6 +1,5 @@
 namespace ERP_Database.ERP.Platform;
 
-// ===== BAS_Unit =====
 public class BAS_Unit
 {
     /// <summary>

@@ -1,6 +1,5 @@
 namespace ERP_Database.ERP.Platform;
 
-// ===== BAS_VAT =====
 public class BAS_VAT
 {
     /// <summary>

@@ -1,6 +1,5 @@
 namespace ERP_Database.ERP.Platform;
 
-// ===== BAS_WH =====
 public class BAS_WH
 {
     /// <summary>
