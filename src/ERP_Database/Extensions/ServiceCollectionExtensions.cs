@@ -28,17 +28,17 @@ namespace ERP_Database.Extensions
             string AuthDBConnection = Configuration.GetConnectionString("ERP.AuthDB") ?? string.Empty;
             string PlatformDBConnection = Configuration.GetConnectionString("ERP.PlatformDB") ?? string.Empty;
 
-            var key = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(dataBaseToolKey));
+            var key = Encoding.UTF8.GetString(Convert.FromBase64String(dataBaseToolKey));
             // The part before the first colon is the user and the rest is the password, so a
             // password may itself contain a colon.
-            var index = key.Split(":", 2);
+            var credentials = key.Split(":", 2);
             
             // Each configured connection string must end with a semicolon, since the credentials
             // are appended directly after it.
             ConnectionStringInfo connectionStringInfo = new()
             {
-                AuthDBConnection = $"{AuthDBConnection}User Id={index[0]};Password={index[index.Length-1]};",
-                PlatformDBConnection = $"{PlatformDBConnection}User Id={index[0]};Password={index[index.Length - 1]};",
+                AuthDBConnection = $"{AuthDBConnection}User Id={credentials[0]};Password={credentials[credentials.Length-1]};",
+                PlatformDBConnection = $"{PlatformDBConnection}User Id={credentials[0]};Password={credentials[credentials.Length - 1]};",
             };
 
             // 使用 EF_Core 的套件: 進行 DBContext 的使用
