@@ -1,5 +1,6 @@
 using System.Security.Claims;
 using System.IdentityModel.Tokens.Jwt;
+using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.Filters;
 using Microsoft.EntityFrameworkCore;
@@ -51,9 +52,9 @@ namespace ERP_Database.Models
             }
 
             // 從 Authorization Header 取出原始 Token 字串
-            string? _authHeader = context.HttpContext.Request.Headers["Authorization"].FirstOrDefault();
+            string? authHeader = context.HttpContext.Request.Headers["Authorization"].FirstOrDefault();
             // 缺少 Header
-            if (string.IsNullOrEmpty(_authHeader) || !_authHeader.StartsWith("Bearer "))
+            if (string.IsNullOrEmpty(authHeader) || !authHeader.StartsWith("Bearer "))
             {
                 // Only the exact "Bearer " prefix is accepted; a lowercase scheme or a missing
                 // space fails here.
@@ -63,7 +64,7 @@ namespace ERP_Database.Models
 
             // The raw string must match the stored JWTToken exactly, which is why surrounding
             // whitespace is trimmed.
-            string jwtTokenString = _authHeader.Substring("Bearer ".Length).Trim();
+            string jwtTokenString = authHeader.Substring("Bearer ".Length).Trim();
 
             var authCtx = context.HttpContext.RequestServices.GetRequiredService<ERPAuthContext>();
             // A token that is valid but no longer stored is rejected, so replacing or deleting the
@@ -116,7 +117,7 @@ namespace ERP_Database.Models
             // entirely.
             if (AdminOnly && !isAdmin)
             {
-                context.Result = new ObjectResult("此功能限管理者使用") { StatusCode = 403 };
+                context.Result = new ObjectResult("此功能限管理者使用") { StatusCode = StatusCodes.Status403Forbidden };
                 return;
             }
 
@@ -137,7 +138,7 @@ namespace ERP_Database.Models
 
                 if (!hasCompany)
                 {
-                    context.Result = new ObjectResult("您無權存取此公司的資料") { StatusCode = 403 };
+                    context.Result = new ObjectResult("您無權存取此公司的資料") { StatusCode = StatusCodes.Status403Forbidden };
                     return;
                 }
             }
@@ -155,7 +156,7 @@ namespace ERP_Database.Models
                 if (string.IsNullOrEmpty(tokenInfo.CompNo)) { 
                     // A permission check needs a company, so a token without CompNo is refused
                     // here even though the company check above let it pass.
-                    context.Result = new ObjectResult("尚未選擇公司") { StatusCode = 403 };
+                    context.Result = new ObjectResult("尚未選擇公司") { StatusCode = StatusCodes.Status403Forbidden };
                     return;
                 }
 
@@ -166,16 +167,16 @@ namespace ERP_Database.Models
                 if (functionCode == null || actionCode == null) {
                     // A malformed permission key is a setup error on the attribute, so this
                     // returns 500 rather than 403.
-                    context.Result = new ObjectResult("權限設定格式錯誤") { StatusCode = 500 };
+                    context.Result = new ObjectResult("權限設定格式錯誤") { StatusCode = StatusCodes.Status500InternalServerError };
                     return;
                 }
 
                 var permSvc = context.HttpContext.RequestServices.GetRequiredService<IPermissionService>();
-                Models.UserPermissions perms = await permSvc.GetAsync(userGuid, tokenInfo.CompNo);
+                UserPermissions perms = await permSvc.GetAsync(userGuid, tokenInfo.CompNo);
 
                 if (!perms.Has(functionCode, actionCode))
                 {
-                    context.Result = new ObjectResult("無此功能操作權限") { StatusCode = 403 };
+                    context.Result = new ObjectResult("無此功能操作權限") { StatusCode = StatusCodes.Status403Forbidden };
                     return;
                 }
 
